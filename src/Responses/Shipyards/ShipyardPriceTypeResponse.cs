@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace Warship.Rest.Contracts.Responses.Shipyards {
+    public enum ShipyardPriceTypeResponse {
+        Wood,
+        SparePart,
+        Experience,
+        Silver,
+        Gold
+    }
+}

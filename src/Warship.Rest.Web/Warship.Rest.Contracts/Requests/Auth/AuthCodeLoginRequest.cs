@@ -1,0 +1,8 @@
+using Newtonsoft.Json;
+
+namespace Warship.Rest.Contracts.Requests.Auth {
+    public class AuthCodeLoginRequest {
+        [JsonProperty(PropertyName = "auth_code")]
+        public string AuthCode { get; set; }
+    }
+}

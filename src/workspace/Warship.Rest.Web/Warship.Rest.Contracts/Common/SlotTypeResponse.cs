@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+
+namespace Warship.Rest.Contracts.Responses.Shipyards {
+    public enum SlotTypeResponse {
+        None,
+        Processing,
+        Wait
+    }
+}
