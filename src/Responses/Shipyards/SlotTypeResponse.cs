@@ -1,5 +1,3 @@
-using Newtonsoft.Json;
-
 namespace Warship.Rest.Contracts.Responses.Shipyards {
     public enum SlotTypeResponse {
         None,
